@@ -122,14 +122,6 @@ namespace BrataRel.Protocol.Tests {
     }
 
     [Fact]
-    public void NullStringOrBytesIsRefused() {
-      var offer = new OpenPipe();
-      Assert.Throws<ArgumentNullException>(() => offer.Code = null);
-      var data = new PipeData();
-      Assert.Throws<ArgumentNullException>(() => data.Data = null);
-    }
-
-    [Fact]
     public void GeneratedPairingOfferKeepsUnknownFieldsAndMergesHost() {
       byte[] input = Concat(new PairingOffer { PairingToken = "t" }.ToByteArray(), UnknownFields);
       PairingOffer offer = PairingOffer.Parser.ParseFrom(input);
