@@ -7,7 +7,7 @@ using Xunit;
 
 namespace BrataRel.Protocol.Tests {
 
-  // The wire rules that every job rests on, for the descriptor-driven messages and for the
+  // The wire rules that every use rests on, for the descriptor-driven messages and for the
   // generated PairingOffer alike.
   public class WireRuleTests {
     // Field 99 as a varint (tag 0x98 0x06) and field 100 as length-delimited (tag 0xA2 0x06): no

@@ -8,8 +8,8 @@ using Xunit;
 
 namespace BrataRel.Protocol.Tests {
 
-  // One test for each job that a caller of the library does.
-  public class JobTests {
+  // One test for each use that a caller makes of the library.
+  public class UsageTests {
     private static T RoundTrip<T>(T message) where T : IMessage<T>, new() {
       var parser = new MessageParser<T>(() => new T());
       T parsed = parser.ParseFrom(message.ToByteArray());
